@@ -1,4 +1,4 @@
-namespace Localization
+namespace SplashScreen.Properties
 {
     using System;
     using System.CodeDom.Compiler;
@@ -13,7 +13,7 @@ namespace Localization
     using System.Windows.Forms;
 
     [GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "2.0.0.0")]
-    internal sealed class ResourceAccessor
+    internal sealed class SplashStrings
     {
         private static ResourceManager resourceManager;
 
@@ -98,7 +98,7 @@ namespace Localization
             'N', '\r', '\0', '₉', '\u0E60', '㞨', 'Չ', 'ႎ', 'ゐ', '᷒', 'ᜑ', '₦', '\u0E60', '㞩', 'ԁ', 'ჭ'
         };
 
-        internal ResourceAccessor()
+        internal SplashStrings()
         {
         }
 
@@ -109,7 +109,7 @@ namespace Localization
             {
                 if (ReferenceEquals(resourceManager, null))
                 {
-                    resourceManager = new ResourceManager("Localization.ResourceAccessor", typeof(ResourceAccessor).Assembly);
+                    resourceManager = new ResourceManager("Localization.ResourceAccessor", typeof(SplashStrings).Assembly);
                 }
                 return resourceManager;
             }
@@ -128,7 +128,7 @@ namespace Localization
             }
         }
 
-        internal static Bitmap LoadBitmap()
+        internal static Bitmap GetSplashImage()
         {
             object resource = Manager.GetObject(DecodeString(501520544, 1), culture);
             return (Bitmap)resource;
@@ -158,7 +158,7 @@ namespace Localization
             return cached;
         }
 
-        internal static DialogResult ShowFormDialog(Form form, int first, int second)
+        internal static DialogResult ShowDialogForm(Form form, int first, int second)
         {
             return form.ShowDialog();
         }
@@ -168,7 +168,7 @@ namespace Localization
             timer.Enabled = enabled;
         }
 
-        internal static string ConcatStrings(string left, string right, int first, int second)
+        internal static string JoinStrings(string left, string right, int first, int second)
         {
             return string.Concat(left, right);
         }
@@ -183,12 +183,12 @@ namespace Localization
             return control.Text;
         }
 
-        internal static bool ValidateActivationCode(QualeDor.License license, string code, int first, int second)
+        internal static bool IsActivationCodeValid(VelvoniaLicense.License license, string code, int first, int second)
         {
             return license.IsValidActivationCode(code);
         }
 
-        internal static bool ActivateRemotely(QualeDor.License license, string code, ref string message, int first, int second)
+        internal static bool TryActivateRemote(VelvoniaLicense.License license, string code, ref string message, int first, int second)
         {
             return license.ActivateRemote(code, ref message);
         }
@@ -246,42 +246,42 @@ namespace Localization
         }
 
         [StructLayout(LayoutKind.Auto)]
-        internal struct LicenseFormState
+        internal struct LicenseFormControls
         {
-            internal QualeDor.License License;
-            internal QualeDor.ProductID ProductId;
-            internal bool IsActivated;
+            internal VelvoniaLicense.License ActiveLicense;
+            internal VelvoniaLicense.ProductID ProductSelection;
+            internal bool IsLicenseValid;
             internal System.ComponentModel.IContainer Components;
             internal Panel MainPanel;
-            internal Label HeaderLabel;
-            internal Label MessageLabel;
+            internal Label TitleLabel;
+            internal Label NoteLabel;
             internal Label InfoLabel;
             internal Timer RefreshTimer;
             internal Button CloseButton;
             internal Label KeyLabel;
             internal TextBox KeyTextBox;
-            internal Label NameLabel;
+            internal Label ProductLabel;
             internal Panel KeyPanel;
-            internal TextBox NameTextBox;
+            internal TextBox EmailTextBox;
             internal Label EmailLabel;
             internal Button ActivateButton;
-            internal Label ActivationLabel;
-            internal Panel ActivationPanel;
-            internal TextBox ActivationTextBox;
-            internal Button BuyButton;
-            internal RadioButton TrialRadioButton;
-            internal RadioButton RegisteredRadioButton;
-            internal PictureBox LogoPictureBox;
-            internal Panel ButtonPanel;
-            internal ToolTip HelpToolTip;
-            internal GroupBox OptionsGroupBox;
-            internal Label DescriptionLabel;
-            internal Button ContinueButton;
+            internal Label ResultLabel;
+            internal Panel OptionsPanel;
+            internal TextBox SerialTextBox;
+            internal Button RetryButton;
+            internal RadioButton OfflineRadio;
+            internal RadioButton OnlineRadio;
+            internal PictureBox LogoBox;
+            internal Panel EmailPanel;
+            internal ToolTip HelpTips;
+            internal GroupBox ActivationGroup;
+            internal Label HintLabel;
+            internal Button OkButton;
             internal Button CancelButton;
-            internal LinkLabel WebsiteLinkLabel;
-            internal Button PasteButton;
-            internal TextBox CodeTextBox;
-            internal Label StepLabel;
+            internal LinkLabel WebsiteLink;
+            internal Button CopyButton;
+            internal TextBox ResponseTextBox;
+            internal Label StatusLabel;
             internal Label ErrorLabel;
             internal Label FooterLabel;
         }

@@ -17,7 +17,7 @@ using Xunit;
 namespace SelbeTia.Tests
 {
   /// <summary>
-  /// Each job through a real SplashScreen, shown as a host shows it. The licence is never valid, so
+  /// Each feature through a real SplashScreen, shown as a host shows it. The licence is never valid, so
   /// every test runs behind the licence check.
   /// </summary>
   public class SplashScreenTests
@@ -35,14 +35,14 @@ namespace SelbeTia.Tests
 
         Assert.EndsWith(licence.AppName, parts.TitleLabel.Text);
         Assert.StartsWith(licence.AppName, form.Text);
-        Assert.Equal(licence.Copyright, parts.StatusLabel.Text);
-        Assert.Equal(licence.SystemID, parts.KeyTextBox.Text);
+        Assert.Equal(licence.Copyright, parts.CopyrightLabel.Text);
+        Assert.Equal(licence.SystemID, parts.SystemIdTextBox.Text);
         Assert.Equal(Color.Red, parts.NoteLabel.ForeColor);
         Assert.False(parts.FooterLabel.Visible);
         Assert.Equal(0, parts.KeyPanel.Height);
         Assert.False(parts.KeyPanel.Visible);
-        Assert.True(parts.OkButton.Visible);
-        Assert.False(parts.RefreshTimer.Enabled);
+        Assert.True(parts.EnterKeyButton.Visible);
+        Assert.False(parts.ShowTimer.Enabled);
         Assert.Equal(parts.MainPanel.Height, form.Height);
       }
     }
@@ -53,7 +53,7 @@ namespace SelbeTia.Tests
       using (SplashScreen form = new SplashScreen(ProductID.VelvoniaBatch))
       {
         bool modal = false, timer = true;
-        WhileModal(form.ShowAbout, DialogResult.Cancel, top => { modal = top == form && form.Modal; timer = Parts(form).RefreshTimer.Enabled; });
+        WhileModal(form.ShowAbout, DialogResult.Cancel, top => { modal = top == form && form.Modal; timer = Parts(form).ShowTimer.Enabled; });
 
         Assert.True(modal);
         Assert.False(timer);
@@ -61,12 +61,12 @@ namespace SelbeTia.Tests
     }
 
     [Fact]
-    public void ActivateButtonExitsTheApplicationWithoutALicence()
+    public void ContinueButtonExitsTheApplicationWithoutALicence()
     {
       SplashScreen form = Open(ProductID.VelvoniaLOC);
       SplashScreen other = Open(ProductID.VelvoniaBatch);
 
-      Parts(form).ActivateButton.PerformClick();
+      Parts(form).ContinueButton.PerformClick();
       // Takes Exit's quit message off this thread's queue, so that later forms still run.
       Application.DoEvents();
 
@@ -75,7 +75,7 @@ namespace SelbeTia.Tests
     }
 
     [Fact]
-    public void OkButtonOpensTheKeyStripInsideTheWorkingArea()
+    public void EnterKeyButtonOpensTheKeyStripInsideTheWorkingArea()
     {
       using (SplashScreen form = Open(ProductID.VelvoniaBatch))
       {
@@ -83,15 +83,15 @@ namespace SelbeTia.Tests
         int bottom = Screen.GetWorkingArea(form).Height;
         form.Top = bottom - form.Height;
 
-        parts.OkButton.PerformClick();
+        parts.EnterKeyButton.PerformClick();
 
         Assert.Equal(89, parts.KeyPanel.Height);
-        Assert.True(parts.CloseButton.Visible);
-        Assert.False(parts.OkButton.Visible);
+        Assert.True(parts.ActivateRemoteButton.Visible);
+        Assert.False(parts.EnterKeyButton.Visible);
         Assert.Same(parts.KeyPanel, parts.SerialTextBox.Parent);
         Assert.Equal(parts.MainPanel.Height + 89, form.Height);
         Assert.Equal(bottom, form.Top + form.Height);
-        Assert.Equal(40, parts.OptionsPanel.Top);
+        Assert.Equal(40, parts.InfoPanel.Top);
       }
     }
 
@@ -101,20 +101,20 @@ namespace SelbeTia.Tests
       using (SplashScreen form = Open(ProductID.VelvoniaBatch))
       {
         SplashStrings.LicenseFormControls parts = Parts(form);
-        parts.OkButton.PerformClick();
+        parts.EnterKeyButton.PerformClick();
         parts.SerialTextBox.Text = Serial;
 
-        parts.OnlineRadio.PerformClick();
+        parts.LocalRadio.PerformClick();
         Assert.Equal(271, parts.KeyPanel.Height);
         Assert.Equal(parts.MainPanel.Height + 271, form.Height);
         Assert.Same(parts.ActivationGroup, parts.SerialTextBox.Parent);
-        Assert.False(parts.KeyLabel.Visible);
-        Assert.False(parts.CloseButton.Visible);
+        Assert.False(parts.SerialLabel.Visible);
+        Assert.False(parts.ActivateRemoteButton.Visible);
 
-        parts.OfflineRadio.PerformClick();
+        parts.RemoteRadio.PerformClick();
         Assert.Equal(89, parts.KeyPanel.Height);
         Assert.Same(parts.KeyPanel, parts.SerialTextBox.Parent);
-        Assert.True(parts.KeyLabel.Visible);
+        Assert.True(parts.SerialLabel.Visible);
       }
     }
 
@@ -124,35 +124,35 @@ namespace SelbeTia.Tests
       using (SplashScreen form = Open(ProductID.VelvoniaBatch))
       {
         SplashStrings.LicenseFormControls parts = Parts(form);
-        parts.OkButton.PerformClick();
-        Control[] activation = { parts.CloseButton, parts.WebsiteLink, parts.OfflineRadio, parts.OnlineRadio };
+        parts.EnterKeyButton.PerformClick();
+        Control[] activation = { parts.ActivateRemoteButton, parts.WebsiteLink, parts.RemoteRadio, parts.LocalRadio };
 
-        parts.EmailTextBox.Text = Code;
+        parts.LicenseCodeTextBox.Text = Code;
         foreach (string serial in new[] { Serial, string.Empty, "ABCD 1234!" })
           parts.SerialTextBox.Text = serial;
-        Assert.DoesNotContain(activation.Concat(new[] { parts.CancelButton }), c => c.Enabled);
+        Assert.DoesNotContain(activation.Concat(new[] { parts.ActivateLocalButton }), c => c.Enabled);
 
-        parts.EmailTextBox.Text = "KEY 5678!";
+        parts.LicenseCodeTextBox.Text = "KEY 5678!";
         parts.SerialTextBox.Text = Serial;
         Assert.All(activation, c => Assert.True(c.Enabled));
-        Assert.False(parts.CancelButton.Enabled);
+        Assert.False(parts.ActivateLocalButton.Enabled);
 
-        parts.EmailTextBox.Text = Code;
-        Assert.True(parts.CancelButton.Enabled);
+        parts.LicenseCodeTextBox.Text = Code;
+        Assert.True(parts.ActivateLocalButton.Enabled);
       }
     }
 
     [Fact]
-    public void CloseButtonActivatesOverTheInternetAndShowsTheRefusal()
+    public void ActivateRemoteButtonActivatesOverTheInternetAndShowsTheRefusal()
     {
       using (SplashScreen form = Open(ProductID.VelvoniaVision))
       {
         SplashStrings.LicenseFormControls parts = Parts(form);
-        parts.OkButton.PerformClick();
+        parts.EnterKeyButton.PerformClick();
         parts.SerialTextBox.Text = Serial;
 
         string[] box = null;
-        WhileModal(parts.CloseButton.PerformClick, DialogResult.OK, top => box = new[] { BoxText(top), top.Text });
+        WhileModal(parts.ActivateRemoteButton.PerformClick, DialogResult.OK, top => box = new[] { BoxText(top), top.Text });
 
         string why = SplashStrings.DecodeString(501521483, 5);
         if (Utils.IsConnectedToInternet())
@@ -163,18 +163,18 @@ namespace SelbeTia.Tests
     }
 
     [Fact]
-    public void CancelButtonActivatesWithALicenceKeyAndShowsTheRefusal()
+    public void ActivateLocalButtonActivatesWithALicenceKeyAndShowsTheRefusal()
     {
       using (SplashScreen form = Open(ProductID.VelvoniaLOC))
       {
         SplashStrings.LicenseFormControls parts = Parts(form);
-        parts.OkButton.PerformClick();
+        parts.EnterKeyButton.PerformClick();
         parts.SerialTextBox.Text = Serial;
-        parts.OnlineRadio.PerformClick();
-        parts.EmailTextBox.Text = Code;
+        parts.LocalRadio.PerformClick();
+        parts.LicenseCodeTextBox.Text = Code;
 
         string text = null;
-        WhileModal(parts.CancelButton.PerformClick, DialogResult.OK, top => text = BoxText(top));
+        WhileModal(parts.ActivateLocalButton.PerformClick, DialogResult.OK, top => text = BoxText(top));
 
         string why = null;
         parts.ActiveLicense.ActivateLocal(Serial, Code, ref why);
@@ -189,9 +189,9 @@ namespace SelbeTia.Tests
       using (SplashScreen form = Open(ProductID.VelvoniaBatch))
       {
         SplashStrings.LicenseFormControls parts = Parts(form);
-        parts.OkButton.PerformClick();
+        parts.EnterKeyButton.PerformClick();
         parts.SerialTextBox.Text = Serial;
-        parts.OnlineRadio.PerformClick();
+        parts.LocalRadio.PerformClick();
 
         string text = null;
         MethodInfo linkClicked = typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance);
@@ -202,15 +202,15 @@ namespace SelbeTia.Tests
     }
 
     [Fact]
-    public void RetryButtonHandsOnlyTheThreeProductPagesToProcessStart()
+    public void ProductPageButtonHandsOnlyTheThreeProductPagesToProcessStart()
     {
       foreach (ProductID product in new[] { ProductID.VelvoniaBatch, ProductID.VelvoniaVision, ProductID.VelvoniaLOC, (ProductID)3 })
       {
         using (SplashScreen form = Open(product))
         {
-          Parts(form).OkButton.PerformClick();
+          Parts(form).EnterKeyButton.PerformClick();
           Exception handed = null;
-          WithoutOpener(() => handed = Record.Exception(() => Parts(form).RetryButton.PerformClick()));
+          WithoutOpener(() => handed = Record.Exception(() => Parts(form).ProductPageButton.PerformClick()));
 
           // With no program to open the page, Process.Start fails on whatever it is handed.
           Assert.Equal(product != (ProductID)3, handed is System.ComponentModel.Win32Exception);
@@ -228,18 +228,18 @@ namespace SelbeTia.Tests
 
         ClickLogo(parts, "ctrl+shift", 2);
         Assert.True(form.ShowInTaskbar);
-        Assert.False(parts.RefreshTimer.Enabled);
-        Assert.True(parts.OnlineRadio.Checked);
+        Assert.False(parts.ShowTimer.Enabled);
+        Assert.True(parts.LocalRadio.Checked);
         Assert.Equal(271, parts.KeyPanel.Height);
-        Assert.True(parts.CopyButton.Visible);
-        Assert.True(parts.ActivateButton.Visible);
+        Assert.True(parts.RemoveLicenseButton.Visible);
+        Assert.True(parts.ContinueButton.Visible);
 
-        WhileModal(parts.CopyButton.PerformClick, DialogResult.Yes, top => { });
+        WhileModal(parts.RemoveLicenseButton.PerformClick, DialogResult.Yes, top => { });
         Assert.False(File.Exists(keys));
         Assert.Equal(0, parts.KeyPanel.Height);
 
-        // OnlineRadio is still checked, so the panel reopens in full.
-        parts.OkButton.PerformClick();
+        // LocalRadio is still checked, so the panel reopens in full.
+        parts.EnterKeyButton.PerformClick();
         Assert.Equal(271, parts.KeyPanel.Height);
       }
     }
@@ -256,11 +256,11 @@ namespace SelbeTia.Tests
 
           ClickLogo(parts, "ctrl+shift", 1);
           ClickLogo(parts, "shift", 2);
-          Assert.False(parts.CopyButton.Visible);
+          Assert.False(parts.RemoveLicenseButton.Visible);
           Assert.Equal(0, parts.KeyPanel.Height);
 
           ClickLogo(parts, "ctrl+shift", 2);
-          WhileModal(parts.CopyButton.PerformClick, DialogResult.No, top => { });
+          WhileModal(parts.RemoveLicenseButton.PerformClick, DialogResult.No, top => { });
           Assert.True(File.Exists(keys));
           Assert.Equal(271, parts.KeyPanel.Height);
         }

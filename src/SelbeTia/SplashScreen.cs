@@ -23,7 +23,7 @@ namespace SelbeTia
 
       this._controls.ProductSelection = id;
       // The timer closes the form on its first tick, after 1 s under a debugger and 3 s otherwise.
-      this._controls.RefreshTimer.Interval = (Debugger.IsAttached) ? 1000 : 3000;
+      this._controls.ShowTimer.Interval = (Debugger.IsAttached) ? 1000 : 3000;
     }
 
     private void SplashScreen_Load(object sender, EventArgs e)
@@ -38,14 +38,14 @@ namespace SelbeTia
     {
       // Set before the dialog loads so that Load never starts the auto-close timer and the button
       // gets its about-mode text.
-      this._controls.IsLicenseValid = true;
+      this._controls.IsAboutBox = true;
       SplashStrings.ShowDialogForm(this, 972, 945);
     }
 
     public void showTimer_Tick(object sender, EventArgs e)
     {
       // Stop the timer first so it cannot tick again while the form closes.
-      SplashStrings.SetTimerEnabled(this._controls.RefreshTimer, false, 725, 708);
+      SplashStrings.SetTimerEnabled(this._controls.ShowTimer, false, 725, 708);
       this.Close();
     }
 
@@ -71,18 +71,18 @@ namespace SelbeTia
       this._controls.TitleLabel.Text = SplashStrings.JoinStrings(SplashStrings.DecodeString(501522000, 1), this._controls.ActiveLicense.AppName, 727, 695);
       this.Text = SplashStrings.JoinStrings(this._controls.ActiveLicense.AppName, SplashStrings.DecodeString(501521989, 4), 596, 564);
       this._controls.InfoLabel.Text = string.Format(SplashStrings.DecodeString(501522039, 5), this._controls.ActiveLicense.MajorVersion, this._controls.ActiveLicense.MinorVersion, this._controls.ActiveLicense.BuildVersion);
-      this._controls.StatusLabel.Text = this._controls.ActiveLicense.Copyright;
-      this._controls.KeyTextBox.Text = this._controls.ActiveLicense.SystemID;
+      this._controls.CopyrightLabel.Text = this._controls.ActiveLicense.Copyright;
+      this._controls.SystemIdTextBox.Text = this._controls.ActiveLicense.SystemID;
 
-      this._controls.CopyButton.Visible = false;
+      this._controls.RemoveLicenseButton.Visible = false;
       // The timer runs only for a permanent licence on first display. It never runs after an
       // activation or removal (bRefresh) or in about mode, so the result stays on screen.
-      SplashStrings.SetTimerEnabled(this._controls.RefreshTimer, this._controls.ActiveLicense.IsPermanent && !bRefresh && !this._controls.IsLicenseValid, 422, 439);
+      SplashStrings.SetTimerEnabled(this._controls.ShowTimer, this._controls.ActiveLicense.IsPermanent && !bRefresh && !this._controls.IsAboutBox, 422, 439);
       // While the form is about to close itself, the button is hidden.
-      this._controls.ActivateButton.Visible = !this._controls.RefreshTimer.Enabled;
+      this._controls.ContinueButton.Visible = !this._controls.ShowTimer.Enabled;
 
       // Get the correct text to go on the Continue button
-      this._controls.ActivateButton.Text = (this._controls.ActiveLicense.IsValid) ? ((this._controls.IsLicenseValid) ? SplashStrings.DecodeString(501521949, 2) : SplashStrings.DecodeString(501521943, 4)) : SplashStrings.DecodeString(501522025, 2);
+      this._controls.ContinueButton.Text = (this._controls.ActiveLicense.IsValid) ? ((this._controls.IsAboutBox) ? SplashStrings.DecodeString(501521949, 2) : SplashStrings.DecodeString(501521943, 4)) : SplashStrings.DecodeString(501522025, 2);
       this._controls.NoteLabel.ForeColor = (this._controls.ActiveLicense.IsPermanent) ? Color.SteelBlue : Color.Red;
 
       // Get the licensing information
@@ -140,8 +140,8 @@ namespace SelbeTia
           break;
       }
 
-      this._controls.OkButton.Visible = (state == 0 && !this._controls.ActiveLicense.IsPermanent);
-      this._controls.CloseButton.Visible = (state == 1);
+      this._controls.EnterKeyButton.Visible = (state == 0 && !this._controls.ActiveLicense.IsPermanent);
+      this._controls.ActivateRemoteButton.Visible = (state == 1);
       this._controls.ResponseTextBox.Visible = false;
 
       // The serial box is reparented because the activation group exists only in the full panel.
@@ -151,14 +151,14 @@ namespace SelbeTia
         this._controls.SerialTextBox.Parent = this._controls.KeyPanel;
         this._controls.SerialTextBox.Left = 277;
         this._controls.SerialTextBox.Top = 13;
-        this._controls.KeyLabel.Visible = true;
+        this._controls.SerialLabel.Visible = true;
       }
       else
       {
         this._controls.SerialTextBox.Parent = this._controls.ActivationGroup;
         this._controls.SerialTextBox.Left = 247;
         this._controls.SerialTextBox.Top = 27;
-        this._controls.KeyLabel.Visible = false;
+        this._controls.SerialLabel.Visible = false;
       }
 
       // Position the bottom panel
@@ -171,7 +171,7 @@ namespace SelbeTia
         this.Top = maxTop - this.Height;
 
       // Position the info panel
-      this._controls.OptionsPanel.Top = (this._controls.OkButton.Visible || this._controls.ActivateButton.Visible) ? 40 : 70;
+      this._controls.InfoPanel.Top = (this._controls.EnterKeyButton.Visible || this._controls.ContinueButton.Visible) ? 40 : 70;
 
       // Set the correct license panel state
       this.LicenseText_Changed(this, EventArgs.Empty);
@@ -209,7 +209,7 @@ namespace SelbeTia
         string sSuffix = SplashStrings.DecodeString(501522383, 3);
         string sAddress = SplashStrings.DecodeString(501522431, 8);
 
-        sQuery = sQuery + SplashStrings.DecodeString(501522340, 2) + SplashStrings.GetControlText(this._controls.KeyTextBox, 177, 222) + sSuffix;
+        sQuery = sQuery + SplashStrings.DecodeString(501522340, 2) + SplashStrings.GetControlText(this._controls.SystemIdTextBox, 177, 222) + sSuffix;
         sQuery = sQuery + SplashStrings.DecodeString(501521501, 5) + SplashStrings.GetControlText(this._controls.SerialTextBox, 768, 879) + sSuffix;
 
         Process.Start(sAddress + sQuery);
@@ -220,12 +220,12 @@ namespace SelbeTia
       }
     }
 
-    private void OkButton_Click(object sender, EventArgs e)
+    private void EnterKeyButton_Click(object sender, EventArgs e)
     {
-      this.SetPanelState((this._controls.OfflineRadio.Checked) ? 1 : 2);
+      this.SetPanelState((this._controls.RemoteRadio.Checked) ? 1 : 2);
     }
 
-    private void ActivateButton_Click(object sender, EventArgs e)
+    private void ContinueButton_Click(object sender, EventArgs e)
     {
       // A valid licence closes only this form; without one the whole application exits.
       if (this._controls.ActiveLicense.IsValid)
@@ -237,24 +237,24 @@ namespace SelbeTia
       Application.Exit();
     }
 
-    private void OfflineRadio_CheckedChanged(object sender, EventArgs e)
+    private void RemoteRadio_CheckedChanged(object sender, EventArgs e)
     {
-      this.SetPanelState((this._controls.OfflineRadio.Checked) ? 1 : 2);
+      this.SetPanelState((this._controls.RemoteRadio.Checked) ? 1 : 2);
     }
 
     private void LicenseText_Changed(object sender, EventArgs e)
     {
       // Every activation control stays disabled until the serial text passes this check; the
-      // second activate button also needs the email field to pass.
+      // local activate button also needs the licence code field to pass.
       bool bValid = SplashStrings.IsActivationCodeValid(this._controls.ActiveLicense, SplashStrings.GetControlText(this._controls.SerialTextBox, 18, 125), 761, 709);
 
-      this._controls.CloseButton.Enabled = bValid;
+      this._controls.ActivateRemoteButton.Enabled = bValid;
       this._controls.WebsiteLink.Enabled = bValid;
-      this._controls.OfflineRadio.Enabled = bValid;
-      this._controls.OnlineRadio.Enabled = bValid;
+      this._controls.RemoteRadio.Enabled = bValid;
+      this._controls.LocalRadio.Enabled = bValid;
 
-      bool bCode = this._controls.ActiveLicense.IsValidLicenseCode(this._controls.EmailTextBox.Text);
-      this._controls.CancelButton.Enabled = bValid && bCode;
+      bool bCode = this._controls.ActiveLicense.IsValidLicenseCode(this._controls.LicenseCodeTextBox.Text);
+      this._controls.ActivateLocalButton.Enabled = bValid && bCode;
     }
 
     private void ActivateLicense_Click(object sender, EventArgs e)
@@ -265,7 +265,7 @@ namespace SelbeTia
         string sLast = String.Empty;
         bool bRet = false;
 
-        if (this._controls.OfflineRadio.Checked)
+        if (this._controls.RemoteRadio.Checked)
         {
           // If we have no internet connection, we cannot activate
           if (Utils.IsConnectedToInternet())
@@ -281,7 +281,7 @@ namespace SelbeTia
         else
         {
           // Activate a local license
-          bRet = this._controls.ActiveLicense.ActivateLocal(SplashStrings.GetControlText(this._controls.SerialTextBox, 469, 442), SplashStrings.GetControlText(this._controls.EmailTextBox, 359, 264), ref sLast);
+          bRet = this._controls.ActiveLicense.ActivateLocal(SplashStrings.GetControlText(this._controls.SerialTextBox, 469, 442), SplashStrings.GetControlText(this._controls.LicenseCodeTextBox, 359, 264), ref sLast);
         }
 
         // Reset before any message box so the wait cursor does not sit over it; the finally block
@@ -290,7 +290,7 @@ namespace SelbeTia
 
         if (bRet)
         {
-          if (this._controls.OfflineRadio.Checked)
+          if (this._controls.RemoteRadio.Checked)
           {
             MessageBox.Show(sLast, SplashStrings.DecodeString(501521410, 2), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
           }
@@ -342,16 +342,16 @@ namespace SelbeTia
       if (SplashStrings.GetModifierKeys(502, 452) == (Keys.Control | Keys.Shift))
       {
         SplashStrings.SetShowInTaskbar(this, true, 996, 1013);
-        SplashStrings.SetTimerEnabled(this._controls.RefreshTimer, false, 22, 7);
+        SplashStrings.SetTimerEnabled(this._controls.ShowTimer, false, 22, 7);
 
-        this.OkButton_Click(sender, e);
-        this._controls.CopyButton.Visible = true;
+        this.EnterKeyButton_Click(sender, e);
+        this._controls.RemoveLicenseButton.Visible = true;
 
-        this._controls.ActivateButton.Visible = true;
-        this._controls.ActivateButton.Text = SplashStrings.DecodeString(501521943, 8);
-        // Checking this clears OfflineRadio, whose CheckedChanged handler switches to the full
+        this._controls.ContinueButton.Visible = true;
+        this._controls.ContinueButton.Text = SplashStrings.DecodeString(501521943, 8);
+        // Checking this clears RemoteRadio, whose CheckedChanged handler switches to the full
         // panel (state 2).
-        this._controls.OnlineRadio.Checked = true;
+        this._controls.LocalRadio.Checked = true;
       }
     }
 
@@ -372,40 +372,40 @@ namespace SelbeTia
       this._controls.Components = new System.ComponentModel.Container();
       System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SplashScreen));
       this._controls.MainPanel = new System.Windows.Forms.Panel();
-      this._controls.CopyButton = new System.Windows.Forms.Button();
-      this._controls.OptionsPanel = new System.Windows.Forms.Panel();
+      this._controls.RemoveLicenseButton = new System.Windows.Forms.Button();
+      this._controls.InfoPanel = new System.Windows.Forms.Panel();
       this._controls.FooterLabel = new System.Windows.Forms.Label();
       this._controls.TitleLabel = new System.Windows.Forms.Label();
       this._controls.InfoLabel = new System.Windows.Forms.Label();
-      this._controls.StatusLabel = new System.Windows.Forms.Label();
+      this._controls.CopyrightLabel = new System.Windows.Forms.Label();
       this._controls.NoteLabel = new System.Windows.Forms.Label();
-      this._controls.OkButton = new System.Windows.Forms.Button();
-      this._controls.EmailPanel = new System.Windows.Forms.Panel();
+      this._controls.EnterKeyButton = new System.Windows.Forms.Button();
+      this._controls.LogoPanel = new System.Windows.Forms.Panel();
       this._controls.LogoBox = new System.Windows.Forms.PictureBox();
-      this._controls.ActivateButton = new System.Windows.Forms.Button();
-      this._controls.CloseButton = new System.Windows.Forms.Button();
-      this._controls.RefreshTimer = new System.Windows.Forms.Timer(this._controls.Components);
-      this._controls.KeyTextBox = new System.Windows.Forms.TextBox();
-      this._controls.KeyLabel = new System.Windows.Forms.Label();
-      this._controls.ProductLabel = new System.Windows.Forms.Label();
+      this._controls.ContinueButton = new System.Windows.Forms.Button();
+      this._controls.ActivateRemoteButton = new System.Windows.Forms.Button();
+      this._controls.ShowTimer = new System.Windows.Forms.Timer(this._controls.Components);
+      this._controls.SystemIdTextBox = new System.Windows.Forms.TextBox();
+      this._controls.SerialLabel = new System.Windows.Forms.Label();
+      this._controls.SystemIdLabel = new System.Windows.Forms.Label();
       this._controls.KeyPanel = new System.Windows.Forms.Panel();
-      this._controls.RetryButton = new System.Windows.Forms.Button();
-      this._controls.CancelButton = new System.Windows.Forms.Button();
+      this._controls.ProductPageButton = new System.Windows.Forms.Button();
+      this._controls.ActivateLocalButton = new System.Windows.Forms.Button();
       this._controls.ActivationGroup = new System.Windows.Forms.GroupBox();
       this._controls.ErrorLabel = new System.Windows.Forms.Label();
       this._controls.ResponseTextBox = new System.Windows.Forms.TextBox();
       this._controls.HintLabel = new System.Windows.Forms.Label();
       this._controls.WebsiteLink = new System.Windows.Forms.LinkLabel();
-      this._controls.EmailLabel = new System.Windows.Forms.Label();
-      this._controls.EmailTextBox = new System.Windows.Forms.TextBox();
+      this._controls.LicenseCodeLabel = new System.Windows.Forms.Label();
+      this._controls.LicenseCodeTextBox = new System.Windows.Forms.TextBox();
       this._controls.ResultLabel = new System.Windows.Forms.Label();
-      this._controls.OnlineRadio = new System.Windows.Forms.RadioButton();
-      this._controls.OfflineRadio = new System.Windows.Forms.RadioButton();
+      this._controls.LocalRadio = new System.Windows.Forms.RadioButton();
+      this._controls.RemoteRadio = new System.Windows.Forms.RadioButton();
       this._controls.SerialTextBox = new System.Windows.Forms.TextBox();
       this._controls.HelpTips = new System.Windows.Forms.ToolTip(this._controls.Components);
       this._controls.MainPanel.SuspendLayout();
-      this._controls.OptionsPanel.SuspendLayout();
-      this._controls.EmailPanel.SuspendLayout();
+      this._controls.InfoPanel.SuspendLayout();
+      this._controls.LogoPanel.SuspendLayout();
       ((System.ComponentModel.ISupportInitialize)(this._controls.LogoBox)).BeginInit();
       this._controls.KeyPanel.SuspendLayout();
       this._controls.ActivationGroup.SuspendLayout();
@@ -415,39 +415,39 @@ namespace SelbeTia
       // 
       this._controls.MainPanel.BackColor = System.Drawing.Color.White;
       this._controls.MainPanel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-      SplashStrings.GetControls(this._controls.MainPanel, 215, 164).Add(this._controls.CopyButton);
-      SplashStrings.GetControls(this._controls.MainPanel, 639, 524).Add(this._controls.OptionsPanel);
-      SplashStrings.GetControls(this._controls.MainPanel, 604, 559).Add(this._controls.OkButton);
-      SplashStrings.GetControls(this._controls.MainPanel, 404, 487).Add(this._controls.EmailPanel);
-      SplashStrings.GetControls(this._controls.MainPanel, 990, 941).Add(this._controls.ActivateButton);
+      SplashStrings.GetControls(this._controls.MainPanel, 215, 164).Add(this._controls.RemoveLicenseButton);
+      SplashStrings.GetControls(this._controls.MainPanel, 639, 524).Add(this._controls.InfoPanel);
+      SplashStrings.GetControls(this._controls.MainPanel, 604, 559).Add(this._controls.EnterKeyButton);
+      SplashStrings.GetControls(this._controls.MainPanel, 404, 487).Add(this._controls.LogoPanel);
+      SplashStrings.GetControls(this._controls.MainPanel, 990, 941).Add(this._controls.ContinueButton);
       SplashStrings.SetDock(this._controls.MainPanel, System.Windows.Forms.DockStyle.Top, 146, 209);
       this._controls.MainPanel.Location = new System.Drawing.Point(0, 0);
       this._controls.MainPanel.Name = SplashStrings.DecodeString(501521549, 7);
       this._controls.MainPanel.Size = new System.Drawing.Size(515, 242);
       this._controls.MainPanel.TabIndex = 0;
       // 
-      // CopyButton
+      // RemoveLicenseButton
       // 
-      this._controls.CopyButton.Location = new System.Drawing.Point(145, 203);
-      this._controls.CopyButton.Name = SplashStrings.DecodeString(501521584, 8);
-      this._controls.CopyButton.Size = new System.Drawing.Size(115, 23);
-      this._controls.CopyButton.TabIndex = 0;
-      this._controls.CopyButton.Text = SplashStrings.DecodeString(501521578, 7);
-      SplashStrings.SetUseVisualStyleBackColor(this._controls.CopyButton, true, 512, 626);
-      this._controls.CopyButton.Visible = false;
-      SplashStrings.AddClickHandlers(this._controls.CopyButton, new System.EventHandler(this.RemoveLicense_Click), 520, 592);
+      this._controls.RemoveLicenseButton.Location = new System.Drawing.Point(145, 203);
+      this._controls.RemoveLicenseButton.Name = SplashStrings.DecodeString(501521584, 8);
+      this._controls.RemoveLicenseButton.Size = new System.Drawing.Size(115, 23);
+      this._controls.RemoveLicenseButton.TabIndex = 0;
+      this._controls.RemoveLicenseButton.Text = SplashStrings.DecodeString(501521578, 7);
+      SplashStrings.SetUseVisualStyleBackColor(this._controls.RemoveLicenseButton, true, 512, 626);
+      this._controls.RemoveLicenseButton.Visible = false;
+      SplashStrings.AddClickHandlers(this._controls.RemoveLicenseButton, new System.EventHandler(this.RemoveLicense_Click), 520, 592);
       // 
-      // OptionsPanel
+      // InfoPanel
       // 
-      SplashStrings.GetControls(this._controls.OptionsPanel, 324, 311).Add(this._controls.FooterLabel);
-      SplashStrings.GetControls(this._controls.OptionsPanel, 292, 343).Add(this._controls.TitleLabel);
-      SplashStrings.GetControls(this._controls.OptionsPanel, 575, 588).Add(this._controls.InfoLabel);
-      SplashStrings.GetControls(this._controls.OptionsPanel, 920, 1003).Add(this._controls.StatusLabel);
-      SplashStrings.GetControls(this._controls.OptionsPanel, 77, 62).Add(this._controls.NoteLabel);
-      this._controls.OptionsPanel.Location = new System.Drawing.Point(164, 40);
-      this._controls.OptionsPanel.Name = SplashStrings.DecodeString(501521753, 6);
-      this._controls.OptionsPanel.Size = new System.Drawing.Size(338, 157);
-      this._controls.OptionsPanel.TabIndex = 15;
+      SplashStrings.GetControls(this._controls.InfoPanel, 324, 311).Add(this._controls.FooterLabel);
+      SplashStrings.GetControls(this._controls.InfoPanel, 292, 343).Add(this._controls.TitleLabel);
+      SplashStrings.GetControls(this._controls.InfoPanel, 575, 588).Add(this._controls.InfoLabel);
+      SplashStrings.GetControls(this._controls.InfoPanel, 920, 1003).Add(this._controls.CopyrightLabel);
+      SplashStrings.GetControls(this._controls.InfoPanel, 77, 62).Add(this._controls.NoteLabel);
+      this._controls.InfoPanel.Location = new System.Drawing.Point(164, 40);
+      this._controls.InfoPanel.Name = SplashStrings.DecodeString(501521753, 6);
+      this._controls.InfoPanel.Size = new System.Drawing.Size(338, 157);
+      this._controls.InfoPanel.TabIndex = 15;
       // 
       // FooterLabel
       // 
@@ -479,14 +479,14 @@ namespace SelbeTia
       this._controls.InfoLabel.TabIndex = 1;
       this._controls.InfoLabel.Text = SplashStrings.DecodeString(501521883, 3);
       // 
-      // StatusLabel
+      // CopyrightLabel
       // 
-      this._controls.StatusLabel.AutoSize = true;
-      this._controls.StatusLabel.Location = new System.Drawing.Point(2, 75);
-      this._controls.StatusLabel.Name = SplashStrings.DecodeString(501521871, 4);
-      this._controls.StatusLabel.Size = new System.Drawing.Size(188, 13);
-      this._controls.StatusLabel.TabIndex = 2;
-      this._controls.StatusLabel.Text = SplashStrings.DecodeString(501521918, 4);
+      this._controls.CopyrightLabel.AutoSize = true;
+      this._controls.CopyrightLabel.Location = new System.Drawing.Point(2, 75);
+      this._controls.CopyrightLabel.Name = SplashStrings.DecodeString(501521871, 4);
+      this._controls.CopyrightLabel.Size = new System.Drawing.Size(188, 13);
+      this._controls.CopyrightLabel.TabIndex = 2;
+      this._controls.CopyrightLabel.Text = SplashStrings.DecodeString(501521918, 4);
       // 
       // NoteLabel
       // 
@@ -499,25 +499,25 @@ namespace SelbeTia
       this._controls.NoteLabel.TabIndex = 3;
       this._controls.NoteLabel.Text = SplashStrings.DecodeString(501521851, 8);
       // 
-      // OkButton
+      // EnterKeyButton
       // 
-      this._controls.OkButton.Location = new System.Drawing.Point(266, 203);
-      this._controls.OkButton.Name = SplashStrings.DecodeString(501521827, 0);
-      this._controls.OkButton.Size = new System.Drawing.Size(115, 23);
-      this._controls.OkButton.TabIndex = 1;
-      this._controls.OkButton.Text = SplashStrings.DecodeString(501520978, 5);
-      SplashStrings.SetUseVisualStyleBackColor(this._controls.OkButton, true, 203, 185);
-      SplashStrings.AddClickHandlers(this._controls.OkButton, new System.EventHandler(this.OkButton_Click), 53, 109);
+      this._controls.EnterKeyButton.Location = new System.Drawing.Point(266, 203);
+      this._controls.EnterKeyButton.Name = SplashStrings.DecodeString(501521827, 0);
+      this._controls.EnterKeyButton.Size = new System.Drawing.Size(115, 23);
+      this._controls.EnterKeyButton.TabIndex = 1;
+      this._controls.EnterKeyButton.Text = SplashStrings.DecodeString(501520978, 5);
+      SplashStrings.SetUseVisualStyleBackColor(this._controls.EnterKeyButton, true, 203, 185);
+      SplashStrings.AddClickHandlers(this._controls.EnterKeyButton, new System.EventHandler(this.EnterKeyButton_Click), 53, 109);
       // 
-      // EmailPanel
+      // LogoPanel
       // 
-      this._controls.EmailPanel.BackColor = System.Drawing.Color.LightSteelBlue;
-      SplashStrings.GetControls(this._controls.EmailPanel, 494, 413).Add(this._controls.LogoBox);
-      SplashStrings.SetDock(this._controls.EmailPanel, System.Windows.Forms.DockStyle.Left, 628, 567);
-      this._controls.EmailPanel.Location = new System.Drawing.Point(0, 0);
-      this._controls.EmailPanel.Name = SplashStrings.DecodeString(501520968, 4);
-      this._controls.EmailPanel.Size = new System.Drawing.Size(122, 240);
-      this._controls.EmailPanel.TabIndex = 3;
+      this._controls.LogoPanel.BackColor = System.Drawing.Color.LightSteelBlue;
+      SplashStrings.GetControls(this._controls.LogoPanel, 494, 413).Add(this._controls.LogoBox);
+      SplashStrings.SetDock(this._controls.LogoPanel, System.Windows.Forms.DockStyle.Left, 628, 567);
+      this._controls.LogoPanel.Location = new System.Drawing.Point(0, 0);
+      this._controls.LogoPanel.Name = SplashStrings.DecodeString(501520968, 4);
+      this._controls.LogoPanel.Size = new System.Drawing.Size(122, 240);
+      this._controls.LogoPanel.TabIndex = 3;
       // 
       // LogoBox
       // 
@@ -530,97 +530,97 @@ namespace SelbeTia
       this._controls.LogoBox.TabStop = false;
       SplashStrings.AddClickHandlers(this._controls.LogoBox, new System.EventHandler(this.LogoBox_Click), 56, 97);
       // 
-      // ActivateButton
+      // ContinueButton
       // 
-      this._controls.ActivateButton.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-      this._controls.ActivateButton.Location = new System.Drawing.Point(387, 203);
-      this._controls.ActivateButton.Name = SplashStrings.DecodeString(501520993, 0);
-      this._controls.ActivateButton.Size = new System.Drawing.Size(115, 23);
-      this._controls.ActivateButton.TabIndex = 2;
-      this._controls.ActivateButton.Text = SplashStrings.DecodeString(501521002, 5);
-      SplashStrings.SetUseVisualStyleBackColor(this._controls.ActivateButton, true, 131, 241);
-      SplashStrings.AddClickHandlers(this._controls.ActivateButton, new System.EventHandler(this.ActivateButton_Click), 282, 322);
+      this._controls.ContinueButton.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+      this._controls.ContinueButton.Location = new System.Drawing.Point(387, 203);
+      this._controls.ContinueButton.Name = SplashStrings.DecodeString(501520993, 0);
+      this._controls.ContinueButton.Size = new System.Drawing.Size(115, 23);
+      this._controls.ContinueButton.TabIndex = 2;
+      this._controls.ContinueButton.Text = SplashStrings.DecodeString(501521002, 5);
+      SplashStrings.SetUseVisualStyleBackColor(this._controls.ContinueButton, true, 131, 241);
+      SplashStrings.AddClickHandlers(this._controls.ContinueButton, new System.EventHandler(this.ContinueButton_Click), 282, 322);
       // 
-      // CloseButton
+      // ActivateRemoteButton
       // 
-      this._controls.CloseButton.Enabled = false;
-      this._controls.CloseButton.Location = new System.Drawing.Point(387, 50);
-      this._controls.CloseButton.Name = SplashStrings.DecodeString(501520901, 1);
-      this._controls.CloseButton.Size = new System.Drawing.Size(115, 23);
-      this._controls.CloseButton.TabIndex = 5;
-      this._controls.CloseButton.Text = SplashStrings.DecodeString(501520945, 3);
-      SplashStrings.SetUseVisualStyleBackColor(this._controls.CloseButton, true, 911, 1021);
-      SplashStrings.AddClickHandlers(this._controls.CloseButton, new System.EventHandler(this.ActivateLicense_Click), 711, 671);
+      this._controls.ActivateRemoteButton.Enabled = false;
+      this._controls.ActivateRemoteButton.Location = new System.Drawing.Point(387, 50);
+      this._controls.ActivateRemoteButton.Name = SplashStrings.DecodeString(501520901, 1);
+      this._controls.ActivateRemoteButton.Size = new System.Drawing.Size(115, 23);
+      this._controls.ActivateRemoteButton.TabIndex = 5;
+      this._controls.ActivateRemoteButton.Text = SplashStrings.DecodeString(501520945, 3);
+      SplashStrings.SetUseVisualStyleBackColor(this._controls.ActivateRemoteButton, true, 911, 1021);
+      SplashStrings.AddClickHandlers(this._controls.ActivateRemoteButton, new System.EventHandler(this.ActivateLicense_Click), 711, 671);
       // 
-      // RefreshTimer
+      // ShowTimer
       // 
-      this._controls.RefreshTimer.Interval = 3000;
-      this._controls.RefreshTimer.Tick += new System.EventHandler(this.showTimer_Tick);
+      this._controls.ShowTimer.Interval = 3000;
+      this._controls.ShowTimer.Tick += new System.EventHandler(this.showTimer_Tick);
       // 
-      // KeyTextBox
+      // SystemIdTextBox
       // 
-      this._controls.KeyTextBox.Location = new System.Drawing.Point(85, 27);
-      this._controls.KeyTextBox.Name = SplashStrings.DecodeString(501520954, 4);
-      this._controls.KeyTextBox.ReadOnly = true;
-      this._controls.KeyTextBox.Size = new System.Drawing.Size(51, 20);
-      this._controls.KeyTextBox.TabIndex = 1;
-      this._controls.KeyTextBox.Text = SplashStrings.DecodeString(501520941, 1);
+      this._controls.SystemIdTextBox.Location = new System.Drawing.Point(85, 27);
+      this._controls.SystemIdTextBox.Name = SplashStrings.DecodeString(501520954, 4);
+      this._controls.SystemIdTextBox.ReadOnly = true;
+      this._controls.SystemIdTextBox.Size = new System.Drawing.Size(51, 20);
+      this._controls.SystemIdTextBox.TabIndex = 1;
+      this._controls.SystemIdTextBox.Text = SplashStrings.DecodeString(501520941, 1);
       // 
-      // KeyLabel
+      // SerialLabel
       // 
-      this._controls.KeyLabel.AutoSize = true;
-      this._controls.KeyLabel.Location = new System.Drawing.Point(135, 16);
-      this._controls.KeyLabel.Name = SplashStrings.DecodeString(501521116, 8);
-      this._controls.KeyLabel.Size = new System.Drawing.Size(136, 13);
-      this._controls.KeyLabel.TabIndex = 1;
-      this._controls.KeyLabel.Text = SplashStrings.DecodeString(501521101, 7);
+      this._controls.SerialLabel.AutoSize = true;
+      this._controls.SerialLabel.Location = new System.Drawing.Point(135, 16);
+      this._controls.SerialLabel.Name = SplashStrings.DecodeString(501521116, 8);
+      this._controls.SerialLabel.Size = new System.Drawing.Size(136, 13);
+      this._controls.SerialLabel.TabIndex = 1;
+      this._controls.SerialLabel.Text = SplashStrings.DecodeString(501521101, 7);
       // 
-      // ProductLabel
+      // SystemIdLabel
       // 
-      this._controls.ProductLabel.AutoSize = true;
-      this._controls.ProductLabel.Location = new System.Drawing.Point(21, 30);
-      this._controls.ProductLabel.Name = SplashStrings.DecodeString(501521120, 8);
-      this._controls.ProductLabel.Size = new System.Drawing.Size(58, 13);
-      this._controls.ProductLabel.TabIndex = 0;
-      this._controls.ProductLabel.Text = SplashStrings.DecodeString(501521044, 7);
+      this._controls.SystemIdLabel.AutoSize = true;
+      this._controls.SystemIdLabel.Location = new System.Drawing.Point(21, 30);
+      this._controls.SystemIdLabel.Name = SplashStrings.DecodeString(501521120, 8);
+      this._controls.SystemIdLabel.Size = new System.Drawing.Size(58, 13);
+      this._controls.SystemIdLabel.TabIndex = 0;
+      this._controls.SystemIdLabel.Text = SplashStrings.DecodeString(501521044, 7);
       // 
       // KeyPanel
       // 
       this._controls.KeyPanel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-      SplashStrings.GetControls(this._controls.KeyPanel, 172, 223).Add(this._controls.RetryButton);
-      SplashStrings.GetControls(this._controls.KeyPanel, 88, 43).Add(this._controls.CancelButton);
+      SplashStrings.GetControls(this._controls.KeyPanel, 172, 223).Add(this._controls.ProductPageButton);
+      SplashStrings.GetControls(this._controls.KeyPanel, 88, 43).Add(this._controls.ActivateLocalButton);
       SplashStrings.GetControls(this._controls.KeyPanel, 976, 931).Add(this._controls.ActivationGroup);
-      SplashStrings.GetControls(this._controls.KeyPanel, 784, 867).Add(this._controls.OnlineRadio);
-      SplashStrings.GetControls(this._controls.KeyPanel, 744, 667).Add(this._controls.OfflineRadio);
+      SplashStrings.GetControls(this._controls.KeyPanel, 784, 867).Add(this._controls.LocalRadio);
+      SplashStrings.GetControls(this._controls.KeyPanel, 744, 667).Add(this._controls.RemoteRadio);
       SplashStrings.GetControls(this._controls.KeyPanel, 420, 471).Add(this._controls.SerialTextBox);
-      SplashStrings.GetControls(this._controls.KeyPanel, 497, 386).Add(this._controls.CloseButton);
-      SplashStrings.GetControls(this._controls.KeyPanel, 754, 641).Add(this._controls.KeyLabel);
+      SplashStrings.GetControls(this._controls.KeyPanel, 497, 386).Add(this._controls.ActivateRemoteButton);
+      SplashStrings.GetControls(this._controls.KeyPanel, 754, 641).Add(this._controls.SerialLabel);
       SplashStrings.SetDock(this._controls.KeyPanel, System.Windows.Forms.DockStyle.Top, 883, 816);
       this._controls.KeyPanel.Location = new System.Drawing.Point(0, 242);
       this._controls.KeyPanel.Name = SplashStrings.DecodeString(501521051, 5);
       this._controls.KeyPanel.Size = new System.Drawing.Size(515, 271);
       this._controls.KeyPanel.TabIndex = 1;
       // 
-      // RetryButton
+      // ProductPageButton
       // 
-      this._controls.RetryButton.Location = new System.Drawing.Point(11, 11);
-      this._controls.RetryButton.Name = SplashStrings.DecodeString(501521038, 5);
-      this._controls.RetryButton.Size = new System.Drawing.Size(101, 23);
-      this._controls.RetryButton.TabIndex = 0;
-      this._controls.RetryButton.Text = SplashStrings.DecodeString(501521077, 2);
-      SplashStrings.SetUseVisualStyleBackColor(this._controls.RetryButton, true, 1002, 920);
-      SplashStrings.AddClickHandlers(this._controls.RetryButton, new System.EventHandler(this.OpenProductPage), 582, 542);
+      this._controls.ProductPageButton.Location = new System.Drawing.Point(11, 11);
+      this._controls.ProductPageButton.Name = SplashStrings.DecodeString(501521038, 5);
+      this._controls.ProductPageButton.Size = new System.Drawing.Size(101, 23);
+      this._controls.ProductPageButton.TabIndex = 0;
+      this._controls.ProductPageButton.Text = SplashStrings.DecodeString(501521077, 2);
+      SplashStrings.SetUseVisualStyleBackColor(this._controls.ProductPageButton, true, 1002, 920);
+      SplashStrings.AddClickHandlers(this._controls.ProductPageButton, new System.EventHandler(this.OpenProductPage), 582, 542);
       // 
-      // CancelButton
+      // ActivateLocalButton
       // 
-      this._controls.CancelButton.Enabled = false;
-      this._controls.CancelButton.Location = new System.Drawing.Point(387, 233);
-      this._controls.CancelButton.Name = SplashStrings.DecodeString(501521067, 3);
-      this._controls.CancelButton.Size = new System.Drawing.Size(115, 23);
-      this._controls.CancelButton.TabIndex = 7;
-      this._controls.CancelButton.Text = SplashStrings.DecodeString(501520948, 6);
-      SplashStrings.SetUseVisualStyleBackColor(this._controls.CancelButton, true, 978, 928);
-      SplashStrings.AddClickHandlers(this._controls.CancelButton, new System.EventHandler(this.ActivateLicense_Click), 51, 107);
+      this._controls.ActivateLocalButton.Enabled = false;
+      this._controls.ActivateLocalButton.Location = new System.Drawing.Point(387, 233);
+      this._controls.ActivateLocalButton.Name = SplashStrings.DecodeString(501521067, 3);
+      this._controls.ActivateLocalButton.Size = new System.Drawing.Size(115, 23);
+      this._controls.ActivateLocalButton.TabIndex = 7;
+      this._controls.ActivateLocalButton.Text = SplashStrings.DecodeString(501520948, 6);
+      SplashStrings.SetUseVisualStyleBackColor(this._controls.ActivateLocalButton, true, 978, 928);
+      SplashStrings.AddClickHandlers(this._controls.ActivateLocalButton, new System.EventHandler(this.ActivateLicense_Click), 51, 107);
       // 
       // ActivationGroup
       // 
@@ -628,10 +628,10 @@ namespace SelbeTia
       SplashStrings.GetControls(this._controls.ActivationGroup, 430, 477).Add(this._controls.ResponseTextBox);
       SplashStrings.GetControls(this._controls.ActivationGroup, 531, 608).Add(this._controls.HintLabel);
       SplashStrings.GetControls(this._controls.ActivationGroup, 789, 870).Add(this._controls.WebsiteLink);
-      SplashStrings.GetControls(this._controls.ActivationGroup, 442, 457).Add(this._controls.ProductLabel);
-      SplashStrings.GetControls(this._controls.ActivationGroup, 454, 437).Add(this._controls.EmailLabel);
-      SplashStrings.GetControls(this._controls.ActivationGroup, 231, 148).Add(this._controls.KeyTextBox);
-      SplashStrings.GetControls(this._controls.ActivationGroup, 518, 629).Add(this._controls.EmailTextBox);
+      SplashStrings.GetControls(this._controls.ActivationGroup, 442, 457).Add(this._controls.SystemIdLabel);
+      SplashStrings.GetControls(this._controls.ActivationGroup, 454, 437).Add(this._controls.LicenseCodeLabel);
+      SplashStrings.GetControls(this._controls.ActivationGroup, 231, 148).Add(this._controls.SystemIdTextBox);
+      SplashStrings.GetControls(this._controls.ActivationGroup, 518, 629).Add(this._controls.LicenseCodeTextBox);
       SplashStrings.GetControls(this._controls.ActivationGroup, 368, 259).Add(this._controls.ResultLabel);
       this._controls.ActivationGroup.Location = new System.Drawing.Point(11, 94);
       this._controls.ActivationGroup.Name = SplashStrings.DecodeString(501521246, 3);
@@ -677,22 +677,22 @@ namespace SelbeTia
       this._controls.WebsiteLink.Text = SplashStrings.DecodeString(501521399, 7);
       this._controls.WebsiteLink.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.WebsiteLink_LinkClicked);
       // 
-      // EmailLabel
+      // LicenseCodeLabel
       // 
-      this._controls.EmailLabel.AutoSize = true;
-      this._controls.EmailLabel.Location = new System.Drawing.Point(52, 90);
-      this._controls.EmailLabel.Name = SplashStrings.DecodeString(501521385, 4);
-      this._controls.EmailLabel.Size = new System.Drawing.Size(189, 13);
-      this._controls.EmailLabel.TabIndex = 7;
-      this._controls.EmailLabel.Text = SplashStrings.DecodeString(501521309, 7);
+      this._controls.LicenseCodeLabel.AutoSize = true;
+      this._controls.LicenseCodeLabel.Location = new System.Drawing.Point(52, 90);
+      this._controls.LicenseCodeLabel.Name = SplashStrings.DecodeString(501521385, 4);
+      this._controls.LicenseCodeLabel.Size = new System.Drawing.Size(189, 13);
+      this._controls.LicenseCodeLabel.TabIndex = 7;
+      this._controls.LicenseCodeLabel.Text = SplashStrings.DecodeString(501521309, 7);
       // 
-      // EmailTextBox
+      // LicenseCodeTextBox
       // 
-      this._controls.EmailTextBox.Location = new System.Drawing.Point(247, 87);
-      this._controls.EmailTextBox.Name = SplashStrings.DecodeString(501521316, 0);
-      this._controls.EmailTextBox.Size = new System.Drawing.Size(225, 20);
-      this._controls.EmailTextBox.TabIndex = 8;
-      this._controls.EmailTextBox.TextChanged += new System.EventHandler(this.LicenseText_Changed);
+      this._controls.LicenseCodeTextBox.Location = new System.Drawing.Point(247, 87);
+      this._controls.LicenseCodeTextBox.Name = SplashStrings.DecodeString(501521316, 0);
+      this._controls.LicenseCodeTextBox.Size = new System.Drawing.Size(225, 20);
+      this._controls.LicenseCodeTextBox.TabIndex = 8;
+      this._controls.LicenseCodeTextBox.TextChanged += new System.EventHandler(this.LicenseText_Changed);
       // 
       // ResultLabel
       // 
@@ -703,30 +703,30 @@ namespace SelbeTia
       this._controls.ResultLabel.TabIndex = 4;
       this._controls.ResultLabel.Text = SplashStrings.DecodeString(501520474, 5);
       // 
-      // OnlineRadio
+      // LocalRadio
       // 
-      this._controls.OnlineRadio.AutoSize = true;
-      this._controls.OnlineRadio.Enabled = false;
-      this._controls.OnlineRadio.Location = new System.Drawing.Point(248, 53);
-      this._controls.OnlineRadio.Name = SplashStrings.DecodeString(501520494, 2);
-      this._controls.OnlineRadio.Size = new System.Drawing.Size(108, 17);
-      this._controls.OnlineRadio.TabIndex = 4;
-      this._controls.OnlineRadio.Text = SplashStrings.DecodeString(501520415, 1);
-      this._controls.OnlineRadio.UseVisualStyleBackColor = true;
+      this._controls.LocalRadio.AutoSize = true;
+      this._controls.LocalRadio.Enabled = false;
+      this._controls.LocalRadio.Location = new System.Drawing.Point(248, 53);
+      this._controls.LocalRadio.Name = SplashStrings.DecodeString(501520494, 2);
+      this._controls.LocalRadio.Size = new System.Drawing.Size(108, 17);
+      this._controls.LocalRadio.TabIndex = 4;
+      this._controls.LocalRadio.Text = SplashStrings.DecodeString(501520415, 1);
+      this._controls.LocalRadio.UseVisualStyleBackColor = true;
       // 
-      // OfflineRadio
+      // RemoteRadio
       // 
-      this._controls.OfflineRadio.AutoSize = true;
-      this._controls.OfflineRadio.Checked = true;
-      this._controls.OfflineRadio.Enabled = false;
-      this._controls.OfflineRadio.Location = new System.Drawing.Point(14, 53);
-      this._controls.OfflineRadio.Name = SplashStrings.DecodeString(501520434, 0);
-      this._controls.OfflineRadio.Size = new System.Drawing.Size(214, 17);
-      this._controls.OfflineRadio.TabIndex = 3;
-      this._controls.OfflineRadio.TabStop = true;
-      this._controls.OfflineRadio.Text = SplashStrings.DecodeString(501520421, 2);
-      this._controls.OfflineRadio.UseVisualStyleBackColor = true;
-      this._controls.OfflineRadio.CheckedChanged += new System.EventHandler(this.OfflineRadio_CheckedChanged);
+      this._controls.RemoteRadio.AutoSize = true;
+      this._controls.RemoteRadio.Checked = true;
+      this._controls.RemoteRadio.Enabled = false;
+      this._controls.RemoteRadio.Location = new System.Drawing.Point(14, 53);
+      this._controls.RemoteRadio.Name = SplashStrings.DecodeString(501520434, 0);
+      this._controls.RemoteRadio.Size = new System.Drawing.Size(214, 17);
+      this._controls.RemoteRadio.TabIndex = 3;
+      this._controls.RemoteRadio.TabStop = true;
+      this._controls.RemoteRadio.Text = SplashStrings.DecodeString(501520421, 2);
+      this._controls.RemoteRadio.UseVisualStyleBackColor = true;
+      this._controls.RemoteRadio.CheckedChanged += new System.EventHandler(this.RemoteRadio_CheckedChanged);
       // 
       // SerialTextBox
       // 
@@ -742,7 +742,7 @@ namespace SelbeTia
       this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
       this.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
       this.BackColor = System.Drawing.Color.White;
-      this.CancelButton = this._controls.ActivateButton;
+      this.CancelButton = this._controls.ContinueButton;
       this.ClientSize = new System.Drawing.Size(515, 513);
       this.ControlBox = false;
       this.Controls.Add(this._controls.KeyPanel);
@@ -757,10 +757,10 @@ namespace SelbeTia
       this.Text = SplashStrings.DecodeString(501520519, 7);
       this.Load += new System.EventHandler(this.SplashScreen_Load);
       this._controls.MainPanel.ResumeLayout(false);
-      this._controls.OptionsPanel.ResumeLayout(false);
-      this._controls.OptionsPanel.PerformLayout();
-      this._controls.EmailPanel.ResumeLayout(false);
-      this._controls.EmailPanel.PerformLayout();
+      this._controls.InfoPanel.ResumeLayout(false);
+      this._controls.InfoPanel.PerformLayout();
+      this._controls.LogoPanel.ResumeLayout(false);
+      this._controls.LogoPanel.PerformLayout();
       ((System.ComponentModel.ISupportInitialize)(this._controls.LogoBox)).EndInit();
       this._controls.KeyPanel.ResumeLayout(false);
       this._controls.KeyPanel.PerformLayout();

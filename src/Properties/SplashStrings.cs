@@ -130,8 +130,7 @@ namespace SplashScreen.Properties
 
         internal static Bitmap GetSplashImage()
         {
-            object resource = Manager.GetObject(DecodeString(501520544, 1), culture);
-            return (Bitmap)resource;
+            return (Bitmap)Manager.GetObject(DecodeString(501520544, 1), culture);
         }
 
         internal static string DecodeString(int id, int salt)

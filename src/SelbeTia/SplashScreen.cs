@@ -180,24 +180,24 @@ namespace SelbeTia
     private void OpenProductPage(object sender, EventArgs e)
     {
       // Get the correct page to open
-      string sMessage = string.Empty;
+      string sAddress = string.Empty;
       switch (this._controls.ProductSelection)
       {
         case ProductID.VelvoniaBatch:
-          sMessage = SplashStrings.DecodeString(501522108, 4);
+          sAddress = SplashStrings.DecodeString(501522108, 4);
           break;
         case ProductID.VelvoniaVision:
-          sMessage = SplashStrings.DecodeString(501522300, 8);
+          sAddress = SplashStrings.DecodeString(501522300, 8);
           break;
         case ProductID.VelvoniaLOC:
-          sMessage = SplashStrings.DecodeString(501522224, 1);
+          sAddress = SplashStrings.DecodeString(501522224, 1);
           break;
       }
 
       // An unmatched product leaves the string empty, so nothing is opened.
-      if (!string.IsNullOrEmpty(sMessage))
+      if (!string.IsNullOrEmpty(sAddress))
       {
-        Process.Start(sMessage);
+        Process.Start(sAddress);
       }
     }
 

@@ -338,7 +338,7 @@ namespace SelbeTia
 
     private void LogoBox_Click(object sender, EventArgs e)
     {
-      // Ctrl+Shift click shows the hidden remove-licence button and stops the auto-close.
+      // A Ctrl+Shift double-click shows the hidden remove-licence button and stops the auto-close.
       if (SplashStrings.GetModifierKeys(502, 452) == (Keys.Control | Keys.Shift))
       {
         SplashStrings.SetShowInTaskbar(this, true, 996, 1013);
